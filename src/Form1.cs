@@ -593,9 +593,12 @@ namespace MiQuameRa
             {
             try
             {
-                // RotateFlip turns the bitmap in place. The box height and width are then swapped
-                // so the rotated image keeps its scale.
+                // RotateFlip turns a fresh copy of the bitmap, which the box then shows: under
+                // Mono, libgdiplus corrupts its heap when it turns in place a bitmap that has
+                // already been painted. The box height and width are then swapped so the rotated
+                // image keeps its scale.
                 int a = pict.Height;
+                pict.Image = new Bitmap(pict.Image);
                 pict.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 pict.Height = pict.Width;
                 pict.Width = a;

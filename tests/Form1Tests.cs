@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
@@ -42,16 +43,16 @@ namespace MiQuameRa.Tests
             return Campo<PictureBox>("PictureBox" + n);
         }
 
-        static string Foto(int ancho, int alto, Color color)
+        static string Foto(int ancho, int alto, Color color, string extension = ".png")
         {
-            string ruta = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            string ruta = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
             using (Bitmap imagen = new Bitmap(ancho, alto))
             {
                 using (Graphics g = Graphics.FromImage(imagen))
                 {
                     g.Clear(color);
                 }
-                imagen.Save(ruta);
+                imagen.Save(ruta, extension == ".jpg" ? ImageFormat.Jpeg : ImageFormat.Png);
             }
             return ruta;
         }
@@ -152,6 +153,25 @@ namespace MiQuameRa.Tests
             Llamar("PictureBox1_MouseDown", null, clic);
             Llamar("QuitarToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.False(Caja(1).Visible);
+        }
+
+        [Fact]
+        public void GirarConBotonYMenuGiraUnCuartoCadaVez()
+        {
+            Abrir(Foto(640, 480, Color.Red, ".jpg"));
+            PictureBox caja = Caja(1);
+            Llamar("PictureBox1_MouseEnter", null, EventArgs.Empty);
+            Llamar("PictureBox1_MouseDown", null, clic);
+            caja.Refresh();
+
+            foreach (string manejador in new[] { "Button4_Click_1", "GirarToolStripMenuItem_Click" })
+            {
+                Size antes = caja.Size;
+                Size imagen = caja.Image.Size;
+                Llamar(manejador, null, EventArgs.Empty);
+                Assert.Equal(new Size(antes.Height, antes.Width), caja.Size);
+                Assert.Equal(new Size(imagen.Height, imagen.Width), caja.Image.Size);
+            }
         }
 
         [Fact]
