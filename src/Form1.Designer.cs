@@ -116,6 +116,7 @@ namespace MiQuameRa
             this.PictureBox13.ContextMenuStrip = this.ContextMenuStrip1;
             this.PictureBox13.Cursor = System.Windows.Forms.Cursors.Hand;
             this.PictureBox13.Location = new System.Drawing.Point(286, 417);
+            this.PictureBox13.MinimumSize = new System.Drawing.Size(16, 16);
             this.PictureBox13.Name = "PictureBox13";
             this.PictureBox13.Size = new System.Drawing.Size(96, 128);
             this.PictureBox13.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -155,6 +156,7 @@ namespace MiQuameRa
             this.PictureBox12.ContextMenuStrip = this.ContextMenuStrip1;
             this.PictureBox12.Cursor = System.Windows.Forms.Cursors.Hand;
             this.PictureBox12.Location = new System.Drawing.Point(148, 417);
+            this.PictureBox12.MinimumSize = new System.Drawing.Size(16, 16);
             this.PictureBox12.Name = "PictureBox12";
             this.PictureBox12.Size = new System.Drawing.Size(96, 128);
             this.PictureBox12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -171,6 +173,7 @@ namespace MiQuameRa
             this.PictureBox11.ContextMenuStrip = this.ContextMenuStrip1;
             this.PictureBox11.Cursor = System.Windows.Forms.Cursors.Hand;
             this.PictureBox11.Location = new System.Drawing.Point(9, 417);
+            this.PictureBox11.MinimumSize = new System.Drawing.Size(16, 16);
             this.PictureBox11.Name = "PictureBox11";
             this.PictureBox11.Size = new System.Drawing.Size(96, 128);
             this.PictureBox11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;

@@ -118,12 +118,24 @@ namespace MiQuameRa
 
         private void AbreImagen(PictureBox pic, int iter)
         {
-            pic.Image = Image.FromFile(OpenFileDialog1.FileNames.ElementAt(iter));
-            // Keeps the designer height and sets the width from the image aspect ratio. This is
-            // integer arithmetic: a 4000×3000 image in a 128-high box gives 4000*128/3000 = 170.
-            pic.Width = Convert.ToInt32(pic.Image.Width * pic.Height / pic.Image.Height);
-            pic.BringToFront();
-            pic.Visible = true;
+            try
+            {
+                // A file that is no image throws here and leaves the box free. A freed slot still
+                // holds its last image, which is disposed once the new one has taken its place.
+                Image anterior = pic.Image;
+                pic.Image = Image.FromFile(OpenFileDialog1.FileNames.ElementAt(iter));
+                anterior?.Dispose();
+                // Keeps the designer height and sets the width from the image aspect ratio. This is
+                // integer arithmetic: a 4000×3000 image in a 128-high box gives 4000*128/3000 = 170.
+                pic.Width = Convert.ToInt32(pic.Image.Width * pic.Height / pic.Image.Height);
+                pic.BringToFront();
+                pic.Visible = true;
+            }
+
+            catch (Exception)
+            {
+
+            }
         }
 
         private void AbreArrastre(string iter)
@@ -132,10 +144,20 @@ namespace MiQuameRa
             {
                 if (lista1[a].Visible == false)
                 {
-                    lista1[a].Image = Image.FromFile(iter);
-                    lista1[a].Width = Convert.ToInt32(lista1[a].Image.Width * lista1[a].Height / lista1[a].Image.Height);
-                    lista1[a].BringToFront();
-                    lista1[a].Visible = true;
+                    try
+                    {
+                        Image anterior = lista1[a].Image;
+                        lista1[a].Image = Image.FromFile(iter);
+                        anterior?.Dispose();
+                        lista1[a].Width = Convert.ToInt32(lista1[a].Image.Width * lista1[a].Height / lista1[a].Image.Height);
+                        lista1[a].BringToFront();
+                        lista1[a].Visible = true;
+                    }
+
+                    catch (Exception)
+                    {
+
+                    }
                     return;
                 }
             }
@@ -432,12 +454,10 @@ namespace MiQuameRa
 
         private void Form1_Resize(object sender, EventArgs e)
         {
-            // When minimized, only the baselines are refreshed and no reformat runs, because
-            // Panel1 may have a degenerate height at that point.
+            // When minimized, no reformat runs and the baselines are kept, because Panel1 may
+            // have a degenerate height at that point.
             if(WindowState == FormWindowState.Minimized)
             {
-                factor2 = Panel1.Height;
-                factor = Convert.ToDecimal(Panel1.Height / 29.62962962962963);
                 bol = false;
                 this.Width = Panel1.Width + Panel1.Location.X + 27;
             }
@@ -709,8 +729,8 @@ namespace MiQuameRa
             try
             {
                 GirarImagen();
-                Label1.Text = (pictu.Height / factor).ToString("0.##");
-                Label2.Text = (pictu.Width / factor).ToString("0.##");
+                Label1.Text = (pict.Height / factor).ToString("0.##");
+                Label2.Text = (pict.Width / factor).ToString("0.##");
             }
 
             catch (NullReferenceException)
@@ -803,8 +823,8 @@ namespace MiQuameRa
                     // ratio, for example 10 cm at a factor of about 18.97 gives 190 pixels.
                     pict.Width = Convert.ToInt32(Convert.ToDecimal(TextBox1.Text)*factor);
                     pict.Height = Convert.ToInt32(pict.Width / ancho * alto);
-                    Label1.Text = (pictu.Height / factor).ToString("0.##");
-                    Label2.Text = (pictu.Width / factor).ToString("0.##");
+                    Label1.Text = (pict.Height / factor).ToString("0.##");
+                    Label2.Text = (pict.Width / factor).ToString("0.##");
                     // Shows the resulting height in the other box so both fields stay consistent.
                     TextBox2.Text = Label1.Text;
                 }
@@ -828,8 +848,8 @@ namespace MiQuameRa
                 {
                     pict.Height = Convert.ToInt32(Convert.ToDecimal(TextBox2.Text) * factor);
                     pict.Width = Convert.ToInt32(pict.Height / alto * ancho);
-                    Label1.Text = (pictu.Height / factor).ToString("0.##");
-                    Label2.Text = (pictu.Width / factor).ToString("0.##");
+                    Label1.Text = (pict.Height / factor).ToString("0.##");
+                    Label2.Text = (pict.Width / factor).ToString("0.##");
                     TextBox1.Text = Label2.Text;
                 }
             }

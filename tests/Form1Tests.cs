@@ -57,6 +57,13 @@ namespace MiQuameRa.Tests
             return ruta;
         }
 
+        static string Nota()
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            File.WriteAllText(ruta, "no es una foto");
+            return ruta;
+        }
+
         void Abrir(string ruta)
         {
             Campo<OpenFileDialog>("OpenFileDialog1").FileName = ruta;
@@ -76,6 +83,9 @@ namespace MiQuameRa.Tests
         [Fact]
         public void AbrirLlenaLaPrimeraCajaLibreConSuProporcion()
         {
+            Abrir(Nota());
+            Assert.False(Caja(1).Visible);
+
             Abrir(Foto(200, 100, Color.Red));
             Assert.True(Caja(1).Visible);
             Assert.Equal(200 * Caja(1).Height / 100, Caja(1).Width);
@@ -89,7 +99,7 @@ namespace MiQuameRa.Tests
         [Fact]
         public void SoltarArchivosLlenaUnaCajaPorArchivo()
         {
-            DataObject datos = new DataObject(DataFormats.FileDrop, new[] { Foto(200, 100, Color.Red), Foto(100, 100, Color.Blue) });
+            DataObject datos = new DataObject(DataFormats.FileDrop, new[] { Foto(200, 100, Color.Red), Nota(), Foto(100, 100, Color.Blue) });
             Llamar("Panel1_DragDrop", null, new DragEventArgs(datos, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
             Assert.True(Caja(1).Visible);
             Assert.Equal(2 * Caja(1).Height, Caja(1).Width);
@@ -133,6 +143,22 @@ namespace MiQuameRa.Tests
             decimal factor = Campo<decimal>("factor");
             Assert.Equal((150 / factor).ToString("0.##"), Campo<Label>("Label1").Text);
             Assert.Equal((300 / factor).ToString("0.##"), Campo<Label>("Label2").Text);
+
+            // Dragged left of the box's left edge, the handle leaves the last box at its minimum
+            // height, and the width follows the photo.
+            string ruta = Foto(200, 100, Color.Blue);
+            for (int n = 2; n <= 12; n++)
+            {
+                Abrir(ruta);
+            }
+            caja = Caja(13);
+            Llamar("PictureBox13_MouseEnter", null, EventArgs.Empty);
+            Llamar("PictureBox9_MouseDown", null, clic);
+            caja.Left = Control.MousePosition.X;
+            Llamar("timer1_Tick", null, EventArgs.Empty);
+            Llamar("timer1_Tick", null, EventArgs.Empty);
+            Llamar("PictureBox9_MouseUp", null, clic);
+            Assert.Equal(new Size(32, 16), caja.Size);
         }
 
         [Fact]
