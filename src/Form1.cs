@@ -16,33 +16,33 @@ namespace MiQuameRa
         /// </summary>
         decimal factor = 19.20M;
 
-        List<PictureBox> lista1 = new List<PictureBox>();
+        List<PictureBox> cajas = new List<PictureBox>();
         /// <summary>
-        /// Print order as indices into lista1. Dibujar draws in this order, so the last index ends
+        /// Print order as indices into cajas. Dibujar draws in this order, so the last index ends
         /// up on top. Lista_Impresion keeps it a permutation of 0–11 by moving one index to the
         /// end.
         /// </summary>
-        List<int> lista2 = new List<int> { 0,1,2,3,4,5,6,7,8,9,10,11 };
-        PictureBox pict;
-        PictureBox pictu;
+        List<int> ordenImpresion = new List<int> { 0,1,2,3,4,5,6,7,8,9,10,11 };
+        PictureBox cajaPulsada;
+        PictureBox cajaBajoRaton;
         bool mover;
         /// <summary>
         /// Panel1 height at the time of the last rescale. RePictures divides by it, so it must
         /// still hold the old height when Formato runs and be updated only afterwards.
         /// </summary>
-        double factor2;
+        double altoHojaAnterior;
         /// <summary>
         /// Set while the corner handle (PictureBox9) is held. timer1 then calls Redimensionar.
         /// </summary>
-        bool redi;
+        bool redimensionando;
         bool ini;
         /// <summary>
         /// Set when the form is maximized, so that the next Resize (the restore) reformats the
         /// sheet.
         /// </summary>
-        bool bol;
+        bool maximizado;
         Point punto;
-        Point punto2;
+        Point agarre;
 
         public Form1()
         {
@@ -51,28 +51,28 @@ namespace MiQuameRa
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // Start pict and pictu on a real box so the handlers never see null before the first
-            // click or hover.
-            pict = PictureBox1;
-            pictu = PictureBox1;
-            // Index order matters: handler N calls Lista_Impresion(N) with its own lista1 index.
+            // Start cajaPulsada and cajaBajoRaton on a real box so the handlers never see null
+            // before the first click or hover.
+            cajaPulsada = PictureBox1;
+            cajaBajoRaton = PictureBox1;
+            // Index order matters: handler N calls Lista_Impresion(N) with its own cajas index.
             // PictureBox9 is the resize handle and is left out, so indices 8–11 are
             // PictureBox10–13.
-            lista1.Add(PictureBox1);
-            lista1.Add(PictureBox2);
-            lista1.Add(PictureBox3);
-            lista1.Add(PictureBox4);
-            lista1.Add(PictureBox5);
-            lista1.Add(PictureBox6);
-            lista1.Add(PictureBox7);
-            lista1.Add(PictureBox8);
-            lista1.Add(PictureBox10);
-            lista1.Add(PictureBox11);
-            lista1.Add(PictureBox12);
-            lista1.Add(PictureBox13);
+            cajas.Add(PictureBox1);
+            cajas.Add(PictureBox2);
+            cajas.Add(PictureBox3);
+            cajas.Add(PictureBox4);
+            cajas.Add(PictureBox5);
+            cajas.Add(PictureBox6);
+            cajas.Add(PictureBox7);
+            cajas.Add(PictureBox8);
+            cajas.Add(PictureBox10);
+            cajas.Add(PictureBox11);
+            cajas.Add(PictureBox12);
+            cajas.Add(PictureBox13);
 
             // Baseline height for the first rescale that Formato performs.
-            factor2 = Panel1.Height;
+            altoHojaAnterior = Panel1.Height;
 
             Formato();
             ini = true;
@@ -108,9 +108,9 @@ namespace MiQuameRa
             // The first hidden box is a free slot. Hiding a box (QuitarImagen) makes it reusable.
             for(int a = 0; a <= 11; a++)
             {
-                if(lista1[a].Visible == false)
+                if(cajas[a].Visible == false)
                 {
-                    AbreImagen(lista1[a], iter);
+                    AbreImagen(cajas[a], iter);
                     return;
                 }
             }
@@ -142,16 +142,16 @@ namespace MiQuameRa
         {
             for (int a = 0; a <= 11; a++)
             {
-                if (lista1[a].Visible == false)
+                if (cajas[a].Visible == false)
                 {
                     try
                     {
-                        Image anterior = lista1[a].Image;
-                        lista1[a].Image = Image.FromFile(iter);
+                        Image anterior = cajas[a].Image;
+                        cajas[a].Image = Image.FromFile(iter);
                         anterior?.Dispose();
-                        lista1[a].Width = Convert.ToInt32(lista1[a].Image.Width * lista1[a].Height / lista1[a].Image.Height);
-                        lista1[a].BringToFront();
-                        lista1[a].Visible = true;
+                        cajas[a].Width = Convert.ToInt32(cajas[a].Image.Width * cajas[a].Height / cajas[a].Image.Height);
+                        cajas[a].BringToFront();
+                        cajas[a].Visible = true;
                     }
 
                     catch (Exception)
@@ -171,13 +171,13 @@ namespace MiQuameRa
         private void Dibujar(Graphics e)
         {
             e.Clear(Color.White);
-            // Walks lista2 rather than lista1, so boxes clicked later are painted over earlier
-            // ones.
+            // Walks ordenImpresion rather than cajas, so boxes clicked later are painted over
+            // earlier ones.
             for (int a = 0; a <= 11; a++)
             {
-                if (lista1[lista2[a]].Visible == true)
+                if (cajas[ordenImpresion[a]].Visible == true)
                 {
-                    ImprimeImagen(e, lista1[lista2[a]]);
+                    ImprimeImagen(e, cajas[ordenImpresion[a]]);
                 }
             }
         }
@@ -206,10 +206,10 @@ namespace MiQuameRa
         {
             // Moves index n to the end of the print order. For example, {0,1,2,…,11} with n=1
             // becomes {0,2,…,11,1}.
-            int a = lista2.IndexOf(n);
+            int a = ordenImpresion.IndexOf(n);
             
-            lista2.Insert(lista2.Count, lista2[a]);
-            lista2.RemoveAt(a);
+            ordenImpresion.Insert(ordenImpresion.Count, ordenImpresion[a]);
+            ordenImpresion.RemoveAt(a);
         }
 
         private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
@@ -217,16 +217,16 @@ namespace MiQuameRa
             Lista_Impresion(0);
             
             mover = true;
-            pict = PictureBox1;
+            cajaPulsada = PictureBox1;
             // Offset of the grab point inside the box. MousePosition is in screen coordinates.
             // MoverPicture subtracts the same Panel1.Location and this offset, so the box keeps
             // its grip point while dragged.
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox1_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox1;
+            cajaBajoRaton = PictureBox1;
             MostrarAjustador();
         }
 
@@ -239,13 +239,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(1);
             mover = true;
-            pict = PictureBox2;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox2;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox2_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox2;
+            cajaBajoRaton = PictureBox2;
             MostrarAjustador();
         }
 
@@ -258,13 +258,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(2);
             mover = true;
-            pict = PictureBox3;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox3;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox3_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox3;
+            cajaBajoRaton = PictureBox3;
             MostrarAjustador();
         }
 
@@ -277,13 +277,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(3);
             mover = true;
-            pict = PictureBox4;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox4;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox4_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox4;
+            cajaBajoRaton = PictureBox4;
             MostrarAjustador();
         }
 
@@ -296,13 +296,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(4);
             mover = true;
-            pict = PictureBox5;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox5;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox5_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox5;
+            cajaBajoRaton = PictureBox5;
             MostrarAjustador();
         }
 
@@ -315,13 +315,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(5);
             mover = true;
-            pict = PictureBox6;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox6;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox6_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox6;
+            cajaBajoRaton = PictureBox6;
             MostrarAjustador();
         }
 
@@ -334,13 +334,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(6);
             mover = true;
-            pict = PictureBox7;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox7;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox7_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox7;
+            cajaBajoRaton = PictureBox7;
             MostrarAjustador();
         }
 
@@ -353,13 +353,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(7);
             mover = true;
-            pict = PictureBox8;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox8;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox8_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox8;
+            cajaBajoRaton = PictureBox8;
             MostrarAjustador();
         }
 
@@ -372,13 +372,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(8);
             mover = true;
-            pict = PictureBox10;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox10;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox10_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox10;
+            cajaBajoRaton = PictureBox10;
             MostrarAjustador();
         }
 
@@ -391,13 +391,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(9);
             mover = true;
-            pict = PictureBox11;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox11;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox11_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox11;
+            cajaBajoRaton = PictureBox11;
             MostrarAjustador();
         }
 
@@ -410,13 +410,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(10);
             mover = true;
-            pict = PictureBox12;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox12;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox12_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox12;
+            cajaBajoRaton = PictureBox12;
             MostrarAjustador();
         }
 
@@ -431,13 +431,13 @@ namespace MiQuameRa
         {
             Lista_Impresion(11);
             mover = true;
-            pict = PictureBox13;
-            punto2 = new Point(MousePosition.X - Panel1.Location.X - pict.Location.X, MousePosition.Y - Panel1.Location.Y - pict.Location.Y);
+            cajaPulsada = PictureBox13;
+            agarre = new Point(MousePosition.X - Panel1.Location.X - cajaPulsada.Location.X, MousePosition.Y - Panel1.Location.Y - cajaPulsada.Location.Y);
         }
 
         private void PictureBox13_MouseEnter(object sender, EventArgs e)
         {
-            pictu = PictureBox13;
+            cajaBajoRaton = PictureBox13;
             MostrarAjustador();
         }
 
@@ -458,7 +458,7 @@ namespace MiQuameRa
             // have a degenerate height at that point.
             if(WindowState == FormWindowState.Minimized)
             {
-                bol = false;
+                maximizado = false;
                 this.Width = Panel1.Width + Panel1.Location.X + 27;
             }
 
@@ -467,7 +467,7 @@ namespace MiQuameRa
             if (ini == false)
             {
                 Formato();
-                factor2 = Panel1.Height;
+                altoHojaAnterior = Panel1.Height;
                 factor = Convert.ToDecimal(Panel1.Height / 29.62962962962963);
                 ini = true;
                 this.Width = Panel1.Width + Panel1.Location.X + 27;
@@ -475,12 +475,12 @@ namespace MiQuameRa
 
             // Runs on the Resize that follows a maximize, which is the restore. Clearing ini makes
             // the next Resize reformat too.
-            if (bol)
+            if (maximizado)
             {
                 Formato();
-                factor2 = Panel1.Height;
+                altoHojaAnterior = Panel1.Height;
                 factor = Convert.ToDecimal(Panel1.Height / 29.62962962962963);
-                bol = false;
+                maximizado = false;
                 ini = false;
                 this.Width = Panel1.Width + Panel1.Location.X + 27;
             }
@@ -489,9 +489,9 @@ namespace MiQuameRa
             if (WindowState == FormWindowState.Maximized)
             {
                 Formato();
-                factor2 = Panel1.Height;
+                altoHojaAnterior = Panel1.Height;
                 factor = Convert.ToDecimal(Panel1.Height / 29.62962962962963);
-                bol = true;
+                maximizado = true;
                 this.Width = Panel1.Width + Panel1.Location.X + 27;
             }
 
@@ -502,7 +502,7 @@ namespace MiQuameRa
         /// </summary>
         private void Form1_ResizeBegin(object sender, EventArgs e)
         {
-            factor2 = Panel1.Height;
+            altoHojaAnterior = Panel1.Height;
         }
 
         private void Form1_ResizeEnd(object sender, EventArgs e)
@@ -512,7 +512,7 @@ namespace MiQuameRa
             if (ini)
             {
                 Formato();
-                factor2 = Panel1.Height;
+                altoHojaAnterior = Panel1.Height;
                 factor = Convert.ToDecimal(Panel1.Height / 29.62962962962963);
                 this.Refresh();
             }
@@ -539,14 +539,14 @@ namespace MiQuameRa
             Cursor.Hide();
             // Turns dragging off so the timer runs only Redimensionar for this box.
             mover = false;
-            redi = true;
-            // pictu is the box last hovered, which is the one the handle was placed on by
+            redimensionando = true;
+            // cajaBajoRaton is the box last hovered, which is the one the handle was placed on by
             // MostrarAjustador.
-            pict = pictu;
-            pict.BringToFront();
+            cajaPulsada = cajaBajoRaton;
+            cajaPulsada.BringToFront();
             for (int a = 0; a <= 11; a++)
             {
-                if (pict.Equals(lista1[a]))
+                if (cajaPulsada.Equals(cajas[a]))
                     Lista_Impresion(a);
             }
 
@@ -563,15 +563,15 @@ namespace MiQuameRa
         {
             
             Cursor.Show();
-            redi = false;
+            redimensionando = false;
             // Snaps the width back to the image aspect ratio from the final height. This undoes
             // any rounding drift that built up while dragging. Double arithmetic avoids an int
             // product here.
-            pict.Width = Convert.ToInt32((double)(pict.Image.Width * pict.Height) / pict.Image.Height );
+            cajaPulsada.Width = Convert.ToInt32((double)(cajaPulsada.Image.Width * cajaPulsada.Height) / cajaPulsada.Image.Height );
                         
             // Label1 is the height and Label2 the width, in centimetres (pixels / factor).
-            Label1.Text = (pict.Height / factor).ToString("0.##");
-            Label2.Text = (pict.Width / factor).ToString("0.##");
+            Label1.Text = (cajaPulsada.Height / factor).ToString("0.##");
+            Label2.Text = (cajaPulsada.Width / factor).ToString("0.##");
             MostrarAjustador();
             PictureBox9.Visible = true;
             this.Refresh();
@@ -590,7 +590,7 @@ namespace MiQuameRa
         {
             pic.BringToFront();
             // Inverse of the offset taken on MouseDown. Nothing clamps the box to the panel.
-            pic.Location = new Point(MousePosition.X - Panel1.Location.X - punto2.X, MousePosition.Y - Panel1.Location.Y - punto2.Y);
+            pic.Location = new Point(MousePosition.X - Panel1.Location.X - agarre.X, MousePosition.Y - Panel1.Location.Y - agarre.Y);
         }
 
 
@@ -598,9 +598,9 @@ namespace MiQuameRa
         {
             try
             {
-                // Hiding is all that removing does. The box keeps its Image and its lista2
+                // Hiding is all that removing does. The box keeps its Image and its ordenImpresion
                 // position until a new file reuses the slot.
-                pict.Visible = false;
+                cajaPulsada.Visible = false;
             }
 
             catch (Exception)
@@ -617,11 +617,11 @@ namespace MiQuameRa
                 // Mono, libgdiplus corrupts its heap when it turns in place a bitmap that has
                 // already been painted. The box height and width are then swapped so the rotated
                 // image keeps its scale.
-                int a = pict.Height;
-                pict.Image = new Bitmap(pict.Image);
-                pict.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                pict.Height = pict.Width;
-                pict.Width = a;
+                int a = cajaPulsada.Height;
+                cajaPulsada.Image = new Bitmap(cajaPulsada.Image);
+                cajaPulsada.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                cajaPulsada.Height = cajaPulsada.Width;
+                cajaPulsada.Width = a;
                 this.Refresh();
 
             }
@@ -639,12 +639,12 @@ namespace MiQuameRa
             {
                 // Puts the handle inside the bottom-right corner of the hovered box. Both are
                 // children of Panel1, so they share coordinates.
-                punto = new Point(pictu.Location.X + pictu.Width - PictureBox9.Width, pictu.Location.Y + pictu.Height - PictureBox9.Height);
+                punto = new Point(cajaBajoRaton.Location.X + cajaBajoRaton.Width - PictureBox9.Width, cajaBajoRaton.Location.Y + cajaBajoRaton.Height - PictureBox9.Height);
                 PictureBox9.Location = punto;
                 PictureBox9.BringToFront();
                 PictureBox9.Visible = true;
-                Label1.Text = (pictu.Height / factor).ToString("0.##");
-                Label2.Text = (pictu.Width / factor).ToString("0.##");
+                Label1.Text = (cajaBajoRaton.Height / factor).ToString("0.##");
+                Label2.Text = (cajaBajoRaton.Width / factor).ToString("0.##");
             }
 
             catch (Exception)
@@ -671,16 +671,16 @@ namespace MiQuameRa
                 {
                     double ancho;
                     double alto;
-                    ancho = Convert.ToDouble(lista1[a].Width);
-                    alto = Convert.ToDouble(lista1[a].Height);
+                    ancho = Convert.ToDouble(cajas[a].Width);
+                    alto = Convert.ToDouble(cajas[a].Height);
                     // Scales the height by new panel height / old panel height. For example,
                     // 562→700 turns 128 into 159. The width keeps the box's own ratio, and the
                     // location is scaled by the same ratios, so the layout zooms as a whole.
-                    lista1[a].Height = Convert.ToInt32(lista1[a].Height * Panel1.Height / factor2);
-                    lista1[a].Width = Convert.ToInt32(lista1[a].Height / alto * ancho);
+                    cajas[a].Height = Convert.ToInt32(cajas[a].Height * Panel1.Height / altoHojaAnterior);
+                    cajas[a].Width = Convert.ToInt32(cajas[a].Height / alto * ancho);
                     // Hidden boxes are scaled too, so a freed slot keeps a consistent size for the
                     // next image.
-                    lista1[a].Location = new Point(Convert.ToInt32(lista1[a].Location.X * (lista1[a].Width / ancho)), Convert.ToInt32(lista1[a].Location.Y * (lista1[a].Height / alto)));
+                    cajas[a].Location = new Point(Convert.ToInt32(cajas[a].Location.X * (cajas[a].Width / ancho)), Convert.ToInt32(cajas[a].Location.Y * (cajas[a].Height / alto)));
                 }
             }
 
@@ -695,22 +695,22 @@ namespace MiQuameRa
 
         private void Redimensionar()
         {
-            if(redi)
+            if(redimensionando)
             {
 
-                int ancho = pict.Width;
+                int ancho = cajaPulsada.Width;
                 // The new width is the mouse X in screen coordinates, minus the form, panel and
                 // box offsets. This assumes the form's client area starts at the form's Location.
-                pict.Width = MousePosition.X - this.Location.X - Panel1.Location.X - pict.Location.X;
+                cajaPulsada.Width = MousePosition.X - this.Location.X - Panel1.Location.X - cajaPulsada.Location.X;
                 // Keeps the aspect ratio by scaling the height by new width / old width. ancho is
                 // a double, which avoids integer division.
-                pict.Height = Convert.ToInt32(pict.Height * pict.Width / (double)ancho);
+                cajaPulsada.Height = Convert.ToInt32(cajaPulsada.Height * cajaPulsada.Width / (double)ancho);
                 Point distancia = new Point(Convert.ToInt32(PictureBox9.Width / 2.0), Convert.ToInt32(PictureBox9.Height / 2.0));
                 PictureBox9.BringToFront();
                 // Keeps the handle centred under the cursor while resizing.
                 PictureBox9.Location = new Point(MousePosition.X - Panel1.Location.X - distancia.X, MousePosition.Y - Panel1.Location.Y - distancia.Y);
-                Label1.Text = (pict.Height / factor).ToString("0.##");
-                Label2.Text = (pict.Width / factor).ToString("0.##");
+                Label1.Text = (cajaPulsada.Height / factor).ToString("0.##");
+                Label2.Text = (cajaPulsada.Width / factor).ToString("0.##");
             }
         }
 
@@ -729,8 +729,8 @@ namespace MiQuameRa
             try
             {
                 GirarImagen();
-                Label1.Text = (pict.Height / factor).ToString("0.##");
-                Label2.Text = (pict.Width / factor).ToString("0.##");
+                Label1.Text = (cajaPulsada.Height / factor).ToString("0.##");
+                Label2.Text = (cajaPulsada.Width / factor).ToString("0.##");
             }
 
             catch (NullReferenceException)
@@ -812,8 +812,8 @@ namespace MiQuameRa
             try
             {
                
-                double alto = pict.Height;
-                double ancho = pict.Width;
+                double alto = cajaPulsada.Height;
+                double ancho = cajaPulsada.Width;
 
                 // Widths above 50 are ignored. Empty or unparsable text throws, and the catch
                 // turns that into a no-op.
@@ -821,10 +821,10 @@ namespace MiQuameRa
                 {
                     // Centimetres to pixels via factor. The height then follows the old aspect
                     // ratio, for example 10 cm at a factor of about 18.97 gives 190 pixels.
-                    pict.Width = Convert.ToInt32(Convert.ToDecimal(TextBox1.Text)*factor);
-                    pict.Height = Convert.ToInt32(pict.Width / ancho * alto);
-                    Label1.Text = (pict.Height / factor).ToString("0.##");
-                    Label2.Text = (pict.Width / factor).ToString("0.##");
+                    cajaPulsada.Width = Convert.ToInt32(Convert.ToDecimal(TextBox1.Text)*factor);
+                    cajaPulsada.Height = Convert.ToInt32(cajaPulsada.Width / ancho * alto);
+                    Label1.Text = (cajaPulsada.Height / factor).ToString("0.##");
+                    Label2.Text = (cajaPulsada.Width / factor).ToString("0.##");
                     // Shows the resulting height in the other box so both fields stay consistent.
                     TextBox2.Text = Label1.Text;
                 }
@@ -841,15 +841,15 @@ namespace MiQuameRa
             try
             {
                
-                double ancho = pict.Width;
-                double alto = pict.Height;
+                double ancho = cajaPulsada.Width;
+                double alto = cajaPulsada.Height;
                 // Same rule as for the width: values up to 50, with failures swallowed.
                 if (Convert.ToDouble(TextBox2.Text) <= 50.0)
                 {
-                    pict.Height = Convert.ToInt32(Convert.ToDecimal(TextBox2.Text) * factor);
-                    pict.Width = Convert.ToInt32(pict.Height / alto * ancho);
-                    Label1.Text = (pict.Height / factor).ToString("0.##");
-                    Label2.Text = (pict.Width / factor).ToString("0.##");
+                    cajaPulsada.Height = Convert.ToInt32(Convert.ToDecimal(TextBox2.Text) * factor);
+                    cajaPulsada.Width = Convert.ToInt32(cajaPulsada.Height / alto * ancho);
+                    Label1.Text = (cajaPulsada.Height / factor).ToString("0.##");
+                    Label2.Text = (cajaPulsada.Width / factor).ToString("0.##");
                     TextBox1.Text = Label2.Text;
                 }
             }
@@ -901,8 +901,8 @@ namespace MiQuameRa
             // timer1 fires every 10 ms and moves or resizes by polling MousePosition. This is why
             // drag state lives in fields rather than in MouseMove.
             if (mover)
-                MoverPicture(pict);
-            if (redi)
+                MoverPicture(cajaPulsada);
+            if (redimensionando)
                 Redimensionar();
 
             // Hides the handle during a move, because it stays where the box used to be.

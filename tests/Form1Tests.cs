@@ -75,7 +75,7 @@ namespace MiQuameRa.Tests
         {
             Panel hoja = Campo<Panel>("Panel1");
             Assert.Equal(Convert.ToInt32(hoja.Height / 1.412), hoja.Width);
-            List<PictureBox> cajas = Campo<List<PictureBox>>("lista1");
+            List<PictureBox> cajas = Campo<List<PictureBox>>("cajas");
             Assert.Equal(12, cajas.Count);
             Assert.All(cajas, c => Assert.False(c.Visible));
         }
