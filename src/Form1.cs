@@ -138,7 +138,7 @@ namespace MiQuameRa
             }
         }
 
-        private void AbreArrastre(string iter)
+        private void AbreArrastre(string archivo)
         {
             for (int a = 0; a <= 11; a++)
             {
@@ -147,7 +147,7 @@ namespace MiQuameRa
                     try
                     {
                         Image anterior = cajas[a].Image;
-                        cajas[a].Image = Image.FromFile(iter);
+                        cajas[a].Image = Image.FromFile(archivo);
                         anterior?.Dispose();
                         cajas[a].Width = Convert.ToInt32(cajas[a].Image.Width * cajas[a].Height / cajas[a].Image.Height);
                         cajas[a].BringToFront();
@@ -168,29 +168,29 @@ namespace MiQuameRa
 
         }
 
-        private void Dibujar(Graphics e)
+        private void Dibujar(Graphics g)
         {
-            e.Clear(Color.White);
+            g.Clear(Color.White);
             // Walks ordenImpresion rather than cajas, so boxes clicked later are painted over
             // earlier ones.
             for (int a = 0; a <= 11; a++)
             {
                 if (cajas[ordenImpresion[a]].Visible == true)
                 {
-                    ImprimeImagen(e, cajas[ordenImpresion[a]]);
+                    ImprimeImagen(g, cajas[ordenImpresion[a]]);
                 }
             }
         }
 
 
 
-        private void ImprimeImagen(Graphics e, PictureBox pic)
+        private void ImprimeImagen(Graphics g, PictureBox pic)
         {
-            // Maps sheet pixels to page units by height. With Panel1.Height 562 the factor is
+            // Maps sheet pixels to page units by height. With Panel1.Height 562 the scale is
             // about 2.078, so a box at X=9 prints at 19.
-            Decimal factor = 1168 / Convert.ToDecimal(Panel1.Height);
-            e.DrawImage(pic.Image, Convert.ToInt32(pic.Location.X * factor), Convert.ToInt32(pic.Location.Y * factor),
-                Convert.ToInt32(pic.Width * factor), Convert.ToInt32(pic.Height * factor));
+            Decimal escala = 1168 / Convert.ToDecimal(Panel1.Height);
+            g.DrawImage(pic.Image, Convert.ToInt32(pic.Location.X * escala), Convert.ToInt32(pic.Location.Y * escala),
+                Convert.ToInt32(pic.Width * escala), Convert.ToInt32(pic.Height * escala));
         }
 
         private void Imprime(object sender, PrintPageEventArgs e)
@@ -617,11 +617,11 @@ namespace MiQuameRa
                 // Mono, libgdiplus corrupts its heap when it turns in place a bitmap that has
                 // already been painted. The box height and width are then swapped so the rotated
                 // image keeps its scale.
-                int a = cajaPulsada.Height;
+                int alto = cajaPulsada.Height;
                 cajaPulsada.Image = new Bitmap(cajaPulsada.Image);
                 cajaPulsada.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 cajaPulsada.Height = cajaPulsada.Width;
-                cajaPulsada.Width = a;
+                cajaPulsada.Width = alto;
                 this.Refresh();
 
             }
