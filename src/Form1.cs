@@ -41,7 +41,6 @@ namespace MiQuameRa
         /// sheet.
         /// </summary>
         bool maximizado;
-        Point punto;
         Point agarre;
 
         public Form1()
@@ -127,7 +126,7 @@ namespace MiQuameRa
                 anterior?.Dispose();
                 // Keeps the designer height and sets the width from the image aspect ratio. This is
                 // integer arithmetic: a 4000×3000 image in a 128-high box gives 4000*128/3000 = 170.
-                pic.Width = Convert.ToInt32(pic.Image.Width * pic.Height / pic.Image.Height);
+                pic.Width = pic.Image.Width * pic.Height / pic.Image.Height;
                 pic.BringToFront();
                 pic.Visible = true;
             }
@@ -149,7 +148,7 @@ namespace MiQuameRa
                         Image anterior = cajas[a].Image;
                         cajas[a].Image = Image.FromFile(archivo);
                         anterior?.Dispose();
-                        cajas[a].Width = Convert.ToInt32(cajas[a].Image.Width * cajas[a].Height / cajas[a].Image.Height);
+                        cajas[a].Width = cajas[a].Image.Width * cajas[a].Height / cajas[a].Image.Height;
                         cajas[a].BringToFront();
                         cajas[a].Visible = true;
                     }
@@ -639,8 +638,7 @@ namespace MiQuameRa
             {
                 // Puts the handle inside the bottom-right corner of the hovered box. Both are
                 // children of Panel1, so they share coordinates.
-                punto = new Point(cajaBajoRaton.Location.X + cajaBajoRaton.Width - PictureBox9.Width, cajaBajoRaton.Location.Y + cajaBajoRaton.Height - PictureBox9.Height);
-                PictureBox9.Location = punto;
+                PictureBox9.Location = new Point(cajaBajoRaton.Location.X + cajaBajoRaton.Width - PictureBox9.Width, cajaBajoRaton.Location.Y + cajaBajoRaton.Height - PictureBox9.Height);
                 PictureBox9.BringToFront();
                 PictureBox9.Visible = true;
                 Label1.Text = (cajaBajoRaton.Height / factor).ToString("0.##");
@@ -669,10 +667,8 @@ namespace MiQuameRa
                
                 for (int a = 0; a <= 11; a++)
                 {
-                    double ancho;
-                    double alto;
-                    ancho = Convert.ToDouble(cajas[a].Width);
-                    alto = Convert.ToDouble(cajas[a].Height);
+                    double ancho = cajas[a].Width;
+                    double alto = cajas[a].Height;
                     // Scales the height by new panel height / old panel height. For example,
                     // 562→700 turns 128 into 159. The width keeps the box's own ratio, and the
                     // location is scaled by the same ratios, so the layout zooms as a whole.
@@ -760,12 +756,12 @@ namespace MiQuameRa
                 e.Handled = false;
             }
 
-            if (e.KeyChar == Convert.ToChar("."))
+            if (e.KeyChar == '.')
             {
-                e.KeyChar = Convert.ToChar(",");
+                e.KeyChar = ',';
             }
 
-            if (e.KeyChar == Convert.ToChar(","))
+            if (e.KeyChar == ',')
             {
                 e.Handled = false;
             }
@@ -790,12 +786,12 @@ namespace MiQuameRa
                 e.Handled = false;
             }
 
-            if (e.KeyChar == Convert.ToChar("."))
+            if (e.KeyChar == '.')
             {
-                e.KeyChar = Convert.ToChar(",");
+                e.KeyChar = ',';
             }
 
-            if (e.KeyChar == Convert.ToChar(","))
+            if (e.KeyChar == ',')
             {
                 e.Handled = false;
             }
