@@ -564,8 +564,8 @@ namespace MiQuameRa
             Cursor.Show();
             redimensionando = false;
             // Snaps the width back to the image aspect ratio from the final height. This undoes
-            // any rounding drift that built up while dragging. Double arithmetic avoids an int
-            // product here.
+            // any rounding drift that built up while dragging. The division is done in double, so
+            // the width is rounded, not truncated.
             cajaPulsada.Width = Convert.ToInt32((double)(cajaPulsada.Image.Width * cajaPulsada.Height) / cajaPulsada.Image.Height );
                         
             // Label1 is the height and Label2 the width, in centimetres (pixels / factor).
@@ -699,7 +699,7 @@ namespace MiQuameRa
                 // box offsets. This assumes the form's client area starts at the form's Location.
                 cajaPulsada.Width = MousePosition.X - this.Location.X - Panel1.Location.X - cajaPulsada.Location.X;
                 // Keeps the aspect ratio by scaling the height by new width / old width. ancho is
-                // a double, which avoids integer division.
+                // cast to double, which avoids integer division.
                 cajaPulsada.Height = Convert.ToInt32(cajaPulsada.Height * cajaPulsada.Width / (double)ancho);
                 Point distancia = new Point(Convert.ToInt32(PictureBox9.Width / 2.0), Convert.ToInt32(PictureBox9.Height / 2.0));
                 PictureBox9.BringToFront();
